@@ -40,7 +40,7 @@ public class Component : Object
 
 public class MonoBehaviour : Component { }
 public class Transform { public Vector3 localPosition; }
-public class TooltipAttribute(string tooltip) : Attribute { public string tooltip = tooltip; }
+public class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
 public struct Quaternion { public static Quaternion identity; }
 public static class Vector3Extensions { extension(Vector3) { public static Vector3 up => Vector3.UnitY; } }
 public record struct Keyframe(float time, float value);
