@@ -29,8 +29,8 @@ public class SlideMotion : MonoBehaviour
 	{
 		// Speed boosts above 1 are clamped, so the slide never runs faster than one cycle per
 		// cycleTime.
-		float d = Mathf.Min(1f, GameManager.Player.SpeedMultiplier);
-		this.phase += d * Time.deltaTime / this.cycleTime;
+		float speed = Mathf.Min(1f, GameManager.Player.SpeedMultiplier);
+		this.phase += speed * Time.deltaTime / this.cycleTime;
 		this.phase = Mathf.Repeat(this.phase, 1f);
 		float t = this.motionCurve.Evaluate(this.phase);
 		base.transform.localPosition = Vector3.Lerp(this.startPos, this.startPos + this.offset, t);
